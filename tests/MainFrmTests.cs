@@ -79,29 +79,24 @@ namespace תוכנה_מעצבנת.Tests
         [Fact]
         public void LoadPicture_AcceptedShowsTheJpeg_CancelledLoadsNothing()
         {
-            // The dialog opens the picture's folder: a folder of its own keeps it to one thumbnail.
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            // The dialog opens the picture's folder, and Mono remembers it for the next dialog:
+            // a folder of its own beside the tests keeps it to one thumbnail, and stays.
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "picture");
             string path = Path.Combine(Directory.CreateDirectory(folder).FullName, "picture.jpg");
             using (var bitmap = new Bitmap(64, 48))
                 bitmap.Save(path, ImageFormat.Jpeg);
-            try
-            {
-                using (var form = ShowMainForm())
-                {
-                    form.OpenFileDialog1.FileName = path;
-                    AnswerNextDialog(f => f.CancelButton);
-                    form.btnLoad.PerformClick();
-                    Assert.Null(form.PictureBox1.Image);
 
-                    AnswerNextDialog(f => f.AcceptButton);
-                    form.btnLoad.PerformClick();
-                    Assert.Equal(new Size(64, 48), form.PictureBox1.Image.Size);
-                    Assert.Equal(path, form.PictureBox1.ImageLocation);
-                }
-            }
-            finally
+            using (var form = ShowMainForm())
             {
-                Directory.Delete(folder, true);
+                form.OpenFileDialog1.FileName = path;
+                AnswerNextDialog(f => f.CancelButton);
+                form.btnLoad.PerformClick();
+                Assert.Null(form.PictureBox1.Image);
+
+                AnswerNextDialog(f => f.AcceptButton);
+                form.btnLoad.PerformClick();
+                Assert.Equal(new Size(64, 48), form.PictureBox1.Image.Size);
+                Assert.Equal(path, form.PictureBox1.ImageLocation);
             }
         }
 
