@@ -17,11 +17,9 @@ namespace תוכנה_מעצבנת.Tests
     {
         // Under Mono the file dialog and the message box are managed forms: a one-shot timer,
         // started before the modal call, finds the first form other than mainFrm and answers it.
-        // It waits half a second: Mono's file dialog deadlocks when closed while its thread still
-        // draws the folder's thumbnails.
         private static void AnswerNextDialog(Func<Form, IButtonControl> button, Action<Form> seen = null)
         {
-            var timer = new Timer { Interval = 500 };
+            var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in new ArrayList(Application.OpenForms))
@@ -79,10 +77,11 @@ namespace תוכנה_מעצבנת.Tests
         [Fact]
         public void LoadPicture_AcceptedShowsTheJpeg_CancelledLoadsNothing()
         {
-            // The dialog opens the picture's folder, and Mono remembers it for the next dialog:
-            // a folder of its own beside the tests keeps it to one thumbnail, and stays.
+            // Mono's file dialog opens the picture's folder and remembers it, so the folder stays.
+            // It deadlocks when closed while its thread draws a listed picture's thumbnail: a
+            // hidden file is not listed.
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "picture");
-            string path = Path.Combine(Directory.CreateDirectory(folder).FullName, "picture.jpg");
+            string path = Path.Combine(Directory.CreateDirectory(folder).FullName, ".picture.jpg");
             using (var bitmap = new Bitmap(64, 48))
                 bitmap.Save(path, ImageFormat.Jpeg);
 
