@@ -55,7 +55,7 @@ namespace תוכנה_מעצבנת
             // 
             // PictureBox1
             // 
-            PictureBox1.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            PictureBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             PictureBox1.BorderStyle = BorderStyle.Fixed3D;
             PictureBox1.Location = new Point(12, 53);
             PictureBox1.Name = "PictureBox1";
@@ -75,7 +75,7 @@ namespace תוכנה_מעצבנת
             // 
             // btnExit
             // 
-            btnExit.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
+            btnExit.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnExit.Location = new Point(650, 12);
             btnExit.Name = "btnExit";
             btnExit.Size = new Size(120, 35);
@@ -101,7 +101,7 @@ namespace תוכנה_מעצבנת
             Controls.Add(btnExit);
             Controls.Add(btnLoad);
             Controls.Add(PictureBox1);
-            Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(177));
+            Font = new Font("Tahoma", 9.0f, FontStyle.Regular, GraphicsUnit.Point, 177);
             MinimumSize = new Size(800, 600);
             Name = "mainFrm";
             RightToLeft = RightToLeft.Yes;
