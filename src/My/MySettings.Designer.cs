@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace תוכנה_מעצבנת.My
 {
@@ -10,7 +8,7 @@ namespace תוכנה_מעצבנת.My
     internal sealed class MySettings : System.Configuration.ApplicationSettingsBase
     {
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -28,9 +26,7 @@ namespace תוכנה_מעצבנת.My
             {
                 if (!addedHandler)
                 {
-                    object obj = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    lock (obj)
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
